@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using PISDK;
 using Xunit;
 
 namespace PISDK.Tests
