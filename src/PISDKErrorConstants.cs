@@ -2,7 +2,7 @@ namespace PISDK
 {
 
 	/// <summary>
-	/// >PI SDK Error Constants
+	/// PI SDK Error Constants
 	/// </summary>
 	public enum PISDKErrorConstants
 	{
