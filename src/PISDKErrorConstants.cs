@@ -7,8 +7,8 @@ namespace PISDK
 	public enum PISDKErrorConstants
 	{
 		/// <summary>
-		/// Every member is a negative 32-bit int, so when read as an HRESULT the severity bit is
-		/// set and any FAILED test treats it as a failure. For example, -2147220208 is 0x80040510
+		/// This member is a negative 32-bit int, so when read as an HRESULT the severity bit is
+		/// set and any FAILED test treats it as a failure. -2147220208 is 0x80040510
 		/// in hex.
 		/// </summary>
 		pseTIMEINVALID = -2147220208, /* Date/time value is not valid */
@@ -562,7 +562,7 @@ namespace PISDK
 		psePIVALUESREADONLY = -2147220033,
 		/// <summary>
 		/// The "#426" to "#428" tags here are lower than the tags on the lines before them, while
-		/// the values keep descending. Neither the tags nor the values can be used to tell when a
+		/// the values keep rising. Neither the tags nor the values can be used to tell when a
 		/// member was added.
 		/// </summary>
 		pseINVALIDVARIANTBOOL = -2147220032, /* Variant contains a value that SDK cannot handle #426 */
@@ -610,11 +610,6 @@ namespace PISDK
 		pseTAGVERIFY = -2147220004, /* Cant change the pointsource tag on a non-connected server. Please create a new, connected server. */ 
 		psePIPOINTINTERNALRENAME = -2147220003, 
 		psePIPOINTINTERNALREMOVE = -2147220002, /* Unable to remove the PIPoint from the server. */
-		/// <summary>
-		/// The value range reaches -2147220001 here and continues downward into the next
-		/// 0x8003FFxx-style numbers below -2147220000. Any range check for "library codes" must
-		/// include both sides of that boundary.
-		/// </summary>
 		pseCHILDCOLLDUPLNAME = -2147220001, /* Can't add Child attributes with same name twice. Alloc: - Internal error. Logical error allocating memory. psErrorEIpiname #461 */ 
 		pseMDBNAMENOTFOUND = -2147220000, /* Versions entry for specified UI has not been found on specified Server. Alloc: - No further detail available. psErrorEIpiname #460 */ 
 		psePIVERSIONMOVEVALUE = -2147219999, /* Cannot MoveValue on disconnected object!  See detail. #391 */ 
@@ -875,7 +870,7 @@ namespace PISDK
 		/* OLEDB-9 license error code */
 		pseLICENSEMANAGER = -2147219561,
 		/// <summary>
-		/// This is the last and highest value, -2147219560 or 0x80040798. Adding members after it
+		/// This is the last and highest value below 0, -2147219560 or 0x80040798. Adding members after it
 		/// without a trailing comma on this line will not compile, so put the comma in first.
 		/// </summary>
 		pseINPUTOUTOFRANGE = -2147219560
